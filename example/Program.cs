@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
+using CDRVIDEOLib;
 using SettingsInterface;
+using Stubs;
 
 namespace Example
 {
@@ -14,8 +17,9 @@ namespace Example
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "settings": Settings(args); return 0;
+                case "video": Video(args); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example settings [integration time]");
+                    Console.Error.WriteLine("usage: Example settings [integration time] | video status...");
                     return 2;
             }
         }
@@ -32,6 +36,26 @@ namespace Example
                 Console.WriteLine("saved; read back:");
                 PrintSettings(Reader.ReadSettings());
             }
+        }
+
+        /// <summary>
+        /// video S...: two handlers receive each status the control fires; after the first is
+        /// removed, only the second receives the last status again.
+        /// </summary>
+        private static void Video(string[] args)
+        {
+            ControlStandIn control = new ControlStandIn(typeof(ICDRAcquireEvents));
+            ICDRAcquireEvents_Event events = control.Events<ICDRAcquireEvents_Event>();
+            ICDRAcquireEvents_OnImageStatusEventHandler first = status => Console.WriteLine($"handler 1: status {status}");
+            events.OnImageStatus += first;
+            events.OnImageStatus += status => Console.WriteLine($"handler 2: status {status}");
+            int[] statuses = args.Skip(1).Select(int.Parse).ToArray();
+            foreach (int status in statuses)
+                control.Fire<ICDRAcquireEvents>(sink => sink.OnImageStatus(status));
+            events.OnImageStatus -= first;
+            Console.WriteLine("handler 1 removed");
+            control.Fire<ICDRAcquireEvents>(sink => sink.OnImageStatus(statuses.Last()));
+            ((IDisposable)events).Dispose();
         }
 
         private static void PrintSettings(SdkSettings settings)

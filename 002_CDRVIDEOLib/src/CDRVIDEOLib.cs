@@ -149,6 +149,27 @@ namespace CDRVIDEOLib
     }
     
     /// <summary>
+    /// Events of the control as a .NET caller adds handlers; the runtime hands each add and remove
+    /// to the provider named here, which advises a sink on the control's ICDRAcquireEvents.
+    /// </summary>
+    [ComVisible(false)]
+    [ComEventInterface(typeof(CDRVIDEOLib.ICDRAcquireEvents), typeof(CDRVIDEOLib.ICDRAcquireEvents_EventProvider))]
+    public interface ICDRAcquireEvents_Event
+    {
+        event CDRVIDEOLib.ICDRAcquireEvents_OnImageStatusEventHandler OnImageStatus;
+    }
+    
+    /// <summary>
+    /// The control as callers name it: new VideoCtrl() creates VideoCtrlClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("12B2A25F-86C5-11D5-B512-00B0D0403EC5")]
+    [CoClass(typeof(CDRVIDEOLib.VideoCtrlClass))]
+    public interface VideoCtrl : CDRVIDEOLib.IVideoCtrl, CDRVIDEOLib.ICDRAcquireEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Coclass for the control; the string lists ICDRAcquireEvents as its event source and ends
     /// with two nulls, as the attribute requires.
     /// </summary>
@@ -240,6 +261,9 @@ namespace CDRVIDEOLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(26)]
         public virtual extern void video_paint();
+
+        public virtual extern event CDRVIDEOLib.ICDRAcquireEvents_OnImageStatusEventHandler OnImageStatus;
+
         /// <summary>
         /// Explicit ICDRAcquire members share the vtable with the public ones above; each accessor
         /// carries only marshaling attributes and the call goes to the COM object.

@@ -1,0 +1,6 @@
+namespace CDRCEPHLib
+{
+	public interface ICDRSensor
+	{
+	}
+}
