@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using CDRVIDEOLib;
+using Interop.TxText14;
 using SettingsInterface;
 using Stubs;
 
@@ -18,8 +19,10 @@ namespace Example
             {
                 case "settings": Settings(args); return 0;
                 case "video": Video(args); return 0;
+                case "ruler": Ruler(args); return 0;
+                case "text": Text(args); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example settings [integration time] | video status...");
+                    Console.Error.WriteLine("usage: Example settings [integration time] | video status... | ruler button shift x y | text key");
                     return 2;
             }
         }
@@ -56,6 +59,46 @@ namespace Example
             Console.WriteLine("handler 1 removed");
             control.Fire<ICDRAcquireEvents>(sink => sink.OnImageStatus(statuses.Last()));
             ((IDisposable)events).Dispose();
+        }
+
+        /// <summary>
+        /// ruler B S X Y: the ruler fires MouseDown, MouseMove and MouseUp with these values to the
+        /// handlers added through its event interface.
+        /// </summary>
+        private static void Ruler(string[] args)
+        {
+            short button = short.Parse(args[1]), shift = short.Parse(args[2]);
+            int x = int.Parse(args[3]), y = int.Parse(args[4]);
+            ControlStandIn control = new ControlStandIn(typeof(_DTXRULEREvents));
+            _DTXRULEREvents_Event ruler = control.Events<_DTXRULEREvents_Event>();
+            ruler.MouseDown += (b, s, px, py) => Console.WriteLine($"MouseDown: button {b}, shift {s}, at {px},{py}");
+            ruler.MouseMove += (b, s, px, py) => Console.WriteLine($"MouseMove: button {b}, shift {s}, at {px},{py}");
+            ruler.MouseUp += (b, s, px, py) => Console.WriteLine($"MouseUp: button {b}, shift {s}, at {px},{py}");
+            control.Fire<_DTXRULEREvents>(sink => sink.MouseDown(button, shift, x, y));
+            control.Fire<_DTXRULEREvents>(sink => sink.MouseMove(button, shift, x, y));
+            control.Fire<_DTXRULEREvents>(sink => sink.MouseUp(button, shift, x, y));
+            ((IDisposable)ruler).Dispose();
+        }
+
+        /// <summary>
+        /// text K: the text control fires Change, then KeyPress with key K to a handler that turns
+        /// the key to its upper case; prints the key the control gets back.
+        /// </summary>
+        private static void Text(string[] args)
+        {
+            short key = short.Parse(args[1]);
+            ControlStandIn control = new ControlStandIn(typeof(_DTX4OLEEvents));
+            _DTX4OLEEvents_Event text = control.Events<_DTX4OLEEvents_Event>();
+            text.Change += () => Console.WriteLine("Change");
+            text.KeyPress += (ref short keyAscii) =>
+            {
+                Console.WriteLine($"KeyPress: key {keyAscii}");
+                keyAscii = (short)char.ToUpper((char)keyAscii);
+            };
+            control.Fire<_DTX4OLEEvents>(sink => sink.Change());
+            control.Fire<_DTX4OLEEvents>(sink => sink.KeyPress(ref key));
+            Console.WriteLine($"the control got back key {key}");
+            ((IDisposable)text).Dispose();
         }
 
         private static void PrintSettings(SdkSettings settings)
