@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices.ComTypes;
+using AxInterop.TxText14;
 using CDRVIDEOLib;
 using Interop.TxText14;
 using SettingsInterface;
@@ -21,8 +23,9 @@ namespace Example
                 case "video": Video(args); return 0;
                 case "ruler": Ruler(args); return 0;
                 case "text": Text(args); return 0;
+                case "bar": Bar(args); return 0;
                 default:
-                    Console.Error.WriteLine("usage: Example settings [integration time] | video status... | ruler button shift x y | text key");
+                    Console.Error.WriteLine("usage: Example settings [integration time] | video status... | ruler button shift x y | text key | bar button shift x y");
                     return 2;
             }
         }
@@ -99,6 +102,29 @@ namespace Example
             control.Fire<_DTX4OLEEvents>(sink => sink.KeyPress(ref key));
             Console.WriteLine($"the control got back key {key}");
             ((IDisposable)text).Dispose();
+        }
+
+        /// <summary>
+        /// bar B S X Y (under a display): the button bar fires MouseDown, MouseMove and MouseUp with
+        /// these values to a form's handlers on its wrapper. The wrapper's multicaster is advised
+        /// here as AxHost does when it shows the control.
+        /// </summary>
+        private static void Bar(string[] args)
+        {
+            short button = short.Parse(args[1]), shift = short.Parse(args[2]);
+            int x = int.Parse(args[3]), y = int.Parse(args[4]);
+            AxTXButtonBar bar = new AxTXButtonBar(Guid.Empty.ToString());
+            bar.MouseDownEvent += (sender, e) => Console.WriteLine($"MouseDownEvent from {sender.GetType().Name}: button {e.button}, shift {e.shift}, at {e.x},{e.y}");
+            bar.MouseMoveEvent += (sender, e) => Console.WriteLine($"MouseMoveEvent from {sender.GetType().Name}: button {e.button}, shift {e.shift}, at {e.x},{e.y}");
+            bar.MouseUpEvent += (sender, e) => Console.WriteLine($"MouseUpEvent from {sender.GetType().Name}: button {e.button}, shift {e.shift}, at {e.x},{e.y}");
+            ControlStandIn control = new ControlStandIn(typeof(_DTXBBAREvents));
+            Guid iid = typeof(_DTXBBAREvents).GUID;
+            control.FindConnectionPoint(ref iid, out IConnectionPoint point);
+            point.Advise(new AxTXButtonBarEventMulticaster(bar), out int cookie);
+            control.Fire<_DTXBBAREvents>(sink => sink.MouseDown(button, shift, x, y));
+            control.Fire<_DTXBBAREvents>(sink => sink.MouseMove(button, shift, x, y));
+            control.Fire<_DTXBBAREvents>(sink => sink.MouseUp(button, shift, x, y));
+            point.Unadvise(cookie);
         }
 
         private static void PrintSettings(SdkSettings settings)
