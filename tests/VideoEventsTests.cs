@@ -34,7 +34,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RemovingAHandlerUnadvisesOnlyTheMatchingSink()
+        public void RemovalUnadvisesOnlyTheMatchingSinkAndDisposeEveryOneLeft()
         {
             ICDRAcquireEvents_Event events = control.Events<ICDRAcquireEvents_Event>();
             ICDRAcquireEvents_OnImageStatusEventHandler toFirst = first.Add;
@@ -46,24 +46,13 @@ namespace Tests
             events.OnImageStatus -= toFirst;
             events.OnImageStatus -= new ICDRAcquireEvents_OnImageStatusEventHandler(status => { });
             Fire(4);
-
-            Assert.Equal(new[] { 4 }, first);
-            Assert.Equal(new[] { 4 }, second);
-        }
-
-        [Fact]
-        public void DisposeUnadvisesEverySinkLeftAndCanRunTwice()
-        {
-            ICDRAcquireEvents_Event events = control.Events<ICDRAcquireEvents_Event>();
-            events.OnImageStatus += first.Add;
-            events.OnImageStatus += second.Add;
-
+            // A second Dispose finds nothing left to clean up.
             ((IDisposable)events).Dispose();
             ((IDisposable)events).Dispose();
             Fire(5);
 
-            Assert.Empty(first);
-            Assert.Empty(second);
+            Assert.Equal(new[] { 4 }, first);
+            Assert.Equal(new[] { 4 }, second);
         }
     }
 }

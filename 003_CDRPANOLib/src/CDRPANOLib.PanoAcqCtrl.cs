@@ -13,19 +13,5 @@ namespace CDRPANOLib
     public interface PanoAcqCtrl : IPanoAcqCtrl, _IPanoAcqCtrlEvents_Event
     {
     }
-    
-    /// <summary>
-    /// Interface IPanoCalib
-    /// </summary>
-    public interface IPanoCalib
-    {
-    }
-    
-    /// <summary>
-    /// Interface ICDRSensor
-    /// </summary>
-    public interface ICDRSensor
-    {
-    }
 }
 #pragma warning restore CS1591
