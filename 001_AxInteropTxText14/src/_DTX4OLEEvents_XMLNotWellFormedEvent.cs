@@ -5,23 +5,23 @@ namespace AxInterop.TxText14
     /// </summary>
     public class _DTX4OLEEvents_XMLNotWellFormedEvent
     {
-        public int filePos;
-        public int lineNumber;
-        public int linePos;
-        public int scode;
-        public string description;
-        public string url;
-        public bool cancelDisplay;
+        public int line;
+        public int col;
+        public int start;
+        public int length;
+        public string error;
+        public string errorId;
+        public bool outError;
 
-        public _DTX4OLEEvents_XMLNotWellFormedEvent(int filePos, int lineNumber, int linePos, int scode, string description, string url, bool cancelDisplay)
+        public _DTX4OLEEvents_XMLNotWellFormedEvent(int line, int col, int start, int length, string error, string errorId, bool outError)
         {
-            this.filePos = filePos;
-            this.lineNumber = lineNumber;
-            this.linePos = linePos;
-            this.scode = scode;
-            this.description = description;
-            this.url = url;
-            this.cancelDisplay = cancelDisplay;
+            this.line = line;
+            this.col = col;
+            this.start = start;
+            this.length = length;
+            this.error = error;
+            this.errorId = errorId;
+            this.outError = outError;
         }
     }
 }
