@@ -62,6 +62,22 @@ namespace Tests
             Assert.Equal(1, settings.SecureSettings.ImpulseCycles);
             Assert.Equal(0, settings.OpenSettings.xLocation);
             Assert.Equal(640, Reader.ReadSettings().SecureSettings.nIntegrationTime);
+
+            // A legacy file that comes back after the backup exists is converted and backed up again.
+            File.WriteAllText(LegacyFile, "<?xml version=\"1.0\"?><RemoteClientSettings><nIntegrationTime>800</nIntegrationTime></RemoteClientSettings>");
+            Assert.Equal(800, Reader.ReadSettings().SecureSettings.nIntegrationTime);
+            Assert.False(File.Exists(LegacyFile));
+            Assert.Contains("800", File.ReadAllText(Path.Combine(Folder, "xdrclientsettings.bak")));
+        }
+
+        [Fact]
+        public void ALegacyFileThatCannotBeParsedIsLeftAndTheDefaultsAreRead()
+        {
+            Directory.CreateDirectory(Folder);
+            File.WriteAllText(LegacyFile, "<RemoteClientSettings><nIntegrationTime>");
+
+            Assert.Equal(500, Reader.ReadSettings().SecureSettings.nIntegrationTime);
+            Assert.True(File.Exists(LegacyFile));
         }
 
         [Fact]
@@ -82,6 +98,10 @@ namespace Tests
             Assert.Equal(750, read.SecureSettings.nIntegrationTime);
             Assert.Equal("/cal/other.dat", read.OpenSettings.CalFileLocation);
             Assert.Equal(settings.SecureHash, read.SecureHash);
+
+            // A save that can't open the file fails instead of passing for saved.
+            using (new FileStream(SettingsFile, FileMode.Open, FileAccess.Read, FileShare.None))
+                Assert.Throws<IOException>(() => Writer.WriteSettings(settings));
         }
 
         [Fact]

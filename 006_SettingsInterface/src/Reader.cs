@@ -29,7 +29,7 @@ namespace SettingsInterface
             {
                 try
                 {
-                    XmlSerializer serializer = XmlSerializer.FromTypes(new Type[] { typeof(RemoteClientSettings) })[0];
+                    XmlSerializer serializer = new XmlSerializer(typeof(RemoteClientSettings));
                     // FileShare.None means a second process holding the file open makes this
                     // throw, which the catch turns into null.
                     using (Stream reader = new FileStream(legacySettingsfile, FileMode.Open, FileAccess.Read, FileShare.None))
@@ -60,7 +60,7 @@ namespace SettingsInterface
             {
                 try
                 {
-                    XmlSerializer serializer = XmlSerializer.FromTypes(new Type[] { typeof(SdkSettings) })[0];
+                    XmlSerializer serializer = new XmlSerializer(typeof(SdkSettings));
                     using (Stream reader = new FileStream(xmlSettingsfile, FileMode.Open, FileAccess.Read, FileShare.None))
                     {
                         xmlSettings = (SdkSettings)serializer.Deserialize(reader);
@@ -84,14 +84,14 @@ namespace SettingsInterface
             string legacySettingsfile = Path.Combine(legacySettingPath, "xdrclientsettings.xml");
             string backupLegacySettingsfile = Path.Combine(legacySettingPath, "xdrclientsettings.bak");
 
-            if (File.Exists(legacySettingsfile))
+            // ReadLegacySettings returns null for a corrupt or locked file, which stays for a later
+            // read to convert while the default file below is written.
+            if (File.Exists(legacySettingsfile) && ReadLegacySettings() is RemoteClientSettings settings)
             {
-                // ReadLegacySettings returns null for a corrupt file, and the conversion below
-                // dereferences its argument.
-                var settings = ReadLegacySettings();
                 Writer.WriteSettings(settings);
                 // Moving the legacy file away is what makes the conversion happen once. File.Move
-                // throws if the .bak file already exists.
+                // doesn't overwrite, so a backup left by an earlier upgrade is replaced first.
+                File.Delete(backupLegacySettingsfile);
                 File.Move(legacySettingsfile, backupLegacySettingsfile);
                 // Returning here skips the default-file check, because the conversion has just
                 // written sdksettings.xml.
@@ -115,8 +115,8 @@ namespace SettingsInterface
             UpgradeSettings();
 
             var settings = ReadXmlSettings();
-            // Null here means the file could not be read or parsed. Writer swallows its own
-            // errors, so a failed write also ends up here.
+            // Null here means the file could not be read or parsed. A failed write throws its own
+            // error before this.
             if (settings == null)
             {
                 throw new FileLoadException("Could not load settings.");

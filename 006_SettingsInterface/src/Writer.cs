@@ -82,7 +82,7 @@ namespace SettingsInterface
             var hash = Crypto.GetSHA1Hash(settings.SecureSettings.ToString());
             settings.SecureHash = hash;
 
-            XmlSerializer serializer = XmlSerializer.FromTypes(new Type[] { typeof(SdkSettings) })[0];
+            XmlSerializer serializer = new XmlSerializer(typeof(SdkSettings));
             try
             {
                 // FileMode.Create truncates any existing file. If serialization fails partway, the
@@ -98,6 +98,7 @@ namespace SettingsInterface
                 // 1. updated xml xsd.
                 // 2. file is open by something else
                 // 3. In correct permissions.
+                throw;
             }
         }
 
