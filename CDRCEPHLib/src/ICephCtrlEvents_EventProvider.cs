@@ -1,29 +1,60 @@
 namespace CDRCEPHLib
 {
-	internal sealed partial class ICephCtrlEvents_EventProvider
-	{
-		/// <summary>
-		/// The provider's cleanup, run by Dispose: unadvises every sink left, releases the
-		/// connection point and forgets both. Like a finalizer it never throws.
-		/// </summary>
-		private void Finalize()
-		{
-			try
-			{
-				if (m_ConnectionPoint != null)
-				{
-					foreach (ICephCtrlEvents_SinkHelper sink in m_aEventSinkHelpers)
-					{
-						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-				}
-			}
-			catch (System.Exception)
-			{
-			}
-			m_ConnectionPoint = null;
-			m_aEventSinkHelpers = null;
-		}
-	}
+#pragma warning disable 108
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security.Permissions;
+using System.Collections;
+using Microsoft.Win32;
+using UCOMIConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+using IConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
+using IConnectionPointContainer = System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
+ /// <summary>
+ /// EventProvider implementation for class ICephCtrlEvents_Event.
+ /// </summary>
+internal sealed partial class ICephCtrlEvents_EventProvider : ICephCtrlEvents_Event, System.IDisposable
+{
+ private System.Collections.ArrayList m_aEventSinkHelpers = null;
+
+ private IConnectionPoint m_ConnectionPoint = null;
+
+ private IConnectionPointContainer m_ConnectionPointContainer = null;
+
+ private void Init()
+        {
+            UCOMIConnectionPoint tmp;
+            // This 16-byte GUID names the event interface whose connection point is looked up. A
+            // failing HRESULT from FindConnectionPoint surfaces as a COMException.
+            System.Guid g = new System.Guid(new byte[] { 0x29, 0xc6, 0xb7, 0x9c, 0xba, 0xc5, 0xc0, 0x4a, 0x95, 0x82, 0x23, 0x6c, 0x21, 0xe5, 0x5c, 0x8d });
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp );
+            m_ConnectionPoint = (IConnectionPoint) tmp;
+
+            // The sink list exists only after Init runs, so it stays null until then.
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+ /// <summary>
+ /// Constructor implementation.  Stores the connection point container of the COM object.
+ /// </summary>
+ /// <param name="objWithEvents">
+ /// A COM object that supports IConnectionPointContainer 
+ /// </param>
+ public ICephCtrlEvents_EventProvider(object objWithEvents) 
+ { 
+  // Throws InvalidCastException if the object does not implement IConnectionPointContainer.
+  m_ConnectionPointContainer = (IConnectionPointContainer) objWithEvents;
+ }
+ /// <summary>
+ /// IDisposable implementation to support the using() idiom.  In other words this class supports
+ /// RAII.  When the object falls from underneath the using() invoke the provider's destructor.
+ /// </summary>
+ public void Dispose()
+ { 
+  Finalize();
+  // Keeps the garbage collector from running the same cleanup a second time.
+  System.GC.SuppressFinalize(this);
+ }
 }
+}
+#pragma warning restore 108
