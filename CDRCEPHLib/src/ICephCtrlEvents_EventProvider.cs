@@ -7,7 +7,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Security.Permissions;
 using System.Collections;
 using Microsoft.Win32;
-using UCOMIConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
 using IConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
 using IConnectionPointContainer = System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
  /// <summary>
@@ -23,12 +22,10 @@ internal sealed partial class ICephCtrlEvents_EventProvider : ICephCtrlEvents_Ev
 
  private void Init()
         {
-            UCOMIConnectionPoint tmp;
-            // This 16-byte GUID names the event interface whose connection point is looked up. A
-            // failing HRESULT from FindConnectionPoint surfaces as a COMException.
-            System.Guid g = new System.Guid(new byte[] { 0x29, 0xc6, 0xb7, 0x9c, 0xba, 0xc5, 0xc0, 0x4a, 0x95, 0x82, 0x23, 0x6c, 0x21, 0xe5, 0x5c, 0x8d });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp );
-            m_ConnectionPoint = (IConnectionPoint) tmp;
+            // The event interface's IID names the connection point that is looked up. A failing
+            // HRESULT from FindConnectionPoint surfaces as a COMException.
+            System.Guid iid = typeof(ICephCtrlEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 
             // The sink list exists only after Init runs, so it stays null until then.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

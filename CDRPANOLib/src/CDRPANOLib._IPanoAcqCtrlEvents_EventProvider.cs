@@ -14,26 +14,8 @@ namespace CDRPANOLib
 		
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-			System.Guid tempGuid = new System.Guid(new byte[] {
-					27,
-					118,
-					203,
-					66,
-					81,
-					130,
-					205,
-					66,
-					179,
-					162,
-					213,
-					68,
-					248,
-					145,
-					83,
-					46});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			System.Guid iid = typeof(_IPanoAcqCtrlEvents).GUID;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 			// Created only after the lookup succeeds, so a failed FindConnectionPoint leaves this
 			// list null.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();

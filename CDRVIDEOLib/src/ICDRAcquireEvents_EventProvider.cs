@@ -17,11 +17,8 @@ namespace CDRVIDEOLib
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pCP = null;
-            Guid tmp_guid = new Guid(unchecked((int)0xa49a9f71), (short)0x6b32, (short)0x11d5, 0xb4, 0xe2, 0x00, 0xb0, 0xd0, 0x40, 0x3e, 0xc5);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            Guid iid = typeof(ICDRAcquireEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -38,10 +35,8 @@ namespace CDRVIDEOLib
                 }
 
                 ICDRAcquireEvents_SinkHelper NewSink = new ICDRAcquireEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(NewSink, out cookie);
                 // Unadvise needs this cookie later.
-                NewSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(NewSink, out NewSink.m_dwCookie);
                 NewSink.m_OnImageStatusDelegate = value;
                 m_aEventSinkHelpers.Add(NewSink);
             }

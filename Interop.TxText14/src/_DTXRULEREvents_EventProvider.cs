@@ -65,15 +65,10 @@ namespace Interop.TxText14
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the interface ID of the ruler event interface. FindConnectionPoint fails if
 			// it does not match what the container exposes.
-			Guid tmp = new Guid(new byte[]
-			{
-				0x10, 0x2f, 0xa3, 0x15, 0x39, 0xb9, 0xdc, 0x11, 0xAF, 0x58, 0x00, 0x13, 0xD3, 0x50, 0x66, 0x7C
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			Guid iid = typeof(_DTXRULEREvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -87,14 +82,12 @@ namespace Interop.TxText14
 				// unsubscription, so it has to be looked up again here.
 				if (m_ConnectionPoint == null)
 					Init();
-				_DTXRULEREvents_SinkHelper tmp = new _DTXRULEREvents_SinkHelper();
-				int pdwCookie = 0;
+				_DTXRULEREvents_SinkHelper sink = new _DTXRULEREvents_SinkHelper();
 				// Advise runs before the sink is added to the list. If Advise throws, nothing is
 				// recorded, and the list never holds a sink without a cookie.
-				m_ConnectionPoint.Advise(tmp, out pdwCookie);
-				tmp.m_dwCookie = pdwCookie;
-				tmp.m_MouseDownDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_MouseDownDelegate = handler;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		}
 
@@ -150,12 +143,10 @@ namespace Interop.TxText14
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DTXRULEREvents_SinkHelper tmp = new _DTXRULEREvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(tmp, out pdwCookie);
-				tmp.m_dwCookie = pdwCookie;
-				tmp.m_MouseMoveDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_DTXRULEREvents_SinkHelper sink = new _DTXRULEREvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_MouseMoveDelegate = handler;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		}
 
@@ -199,12 +190,10 @@ namespace Interop.TxText14
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_DTXRULEREvents_SinkHelper tmp = new _DTXRULEREvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(tmp, out pdwCookie);
-				tmp.m_dwCookie = pdwCookie;
-				tmp.m_MouseUpDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_DTXRULEREvents_SinkHelper sink = new _DTXRULEREvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				sink.m_MouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sink);
 			}
 		}
 
