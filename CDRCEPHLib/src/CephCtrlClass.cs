@@ -11,7 +11,7 @@ namespace CDRCEPHLib
 	[ComImport]
 	[Guid("FCF0C534-2917-4756-8326-5A5DFC0A501A")]
 	[ComSourceInterfaces("CDRCEPHLib.ICephCtrlEvents\0\0")]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CephCtrlClass : ICephCtrl, CephCtrl, ICephCtrlEvents_Event, ICephCalib, ICDRSensor
 	{

@@ -5,12 +5,12 @@ using stdole;
 namespace CDRCEPHLib
 {
 	/// <summary>
-	/// Base acquisition interface; the flags value 0x1040 marks it dual and automation-compatible,
-	/// so calls work both through the vtable and through IDispatch.
+	/// Base acquisition interface; its flags mark it dual and dispatchable, so calls work both
+	/// through the vtable and through IDispatch.
 	/// </summary>
 	[ComImport]
 	[Guid("6F43A6F0-37FB-11D5-81CB-00B0D0403E92")]
-	[TypeLibType((short)0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ICDRAcquire
 	{
 		/// <summary>

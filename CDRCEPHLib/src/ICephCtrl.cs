@@ -5,11 +5,10 @@ using stdole;
 namespace CDRCEPHLib
 {
 	/// <summary>
-	/// The flags value 4160 equals 0x1040. Base members are declared again with new so the vtable
-	/// order matches the COM layout.
+	/// Base members are declared again with new so the vtable order matches the COM layout.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("1E22972A-8811-41E3-A267-CBC9BDE54326")]
 	public interface ICephCtrl : ICDRAcquire
 	{

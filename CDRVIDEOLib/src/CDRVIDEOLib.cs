@@ -13,7 +13,7 @@ namespace CDRVIDEOLib
     /// </summary>
     [ComImport()]
     [Guid("12B2A25F-86C5-11D5-B512-00B0D0403EC5")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVideoCtrl : CDRVIDEOLib.ICDRAcquire
     {
         
@@ -129,13 +129,13 @@ namespace CDRVIDEOLib
     public delegate void ICDRAcquireEvents_OnImageStatusEventHandler([In()] int mode);
     
     /// <summary>
-    /// Pure dispinterface (InterfaceType 2): events arrive through IDispatch::Invoke by DispId, so
+    /// Pure dispinterface: events arrive through IDispatch::Invoke by DispId, so
     /// DispId 1 must stay matched to OnImageStatus.
     /// </summary>
     [ComImport()]
     [Guid("A49A9F71-6B32-11D5-B4E2-00B0D0403EC5")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICDRAcquireEvents
     {
         /// <summary>
@@ -174,8 +174,8 @@ namespace CDRVIDEOLib
     /// with two nulls, as the attribute requires.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("12B2A260-86C5-11D5-B512-00B0D0403EC5")]
     [ComSourceInterfaces("CDRVIDEOLib.ICDRAcquireEvents\0\0")]
     public class VideoCtrlClass : CDRVIDEOLib.IVideoCtrl, CDRVIDEOLib.VideoCtrl, CDRVIDEOLib.ICDRAcquireEvents_Event, CDRVIDEOLib.ICDRAcquire
@@ -354,7 +354,7 @@ namespace CDRVIDEOLib
 
     [ComImport()]
     [Guid("6F43A6F0-37FB-11D5-81CB-00B0D0403E92")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICDRAcquire
     {
         /// <summary>
