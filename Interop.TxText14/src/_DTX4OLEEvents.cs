@@ -259,11 +259,11 @@ namespace Interop.TxText14
 	public delegate void _DTX4OLEEvents_StyleListChangedEventHandler();
 
 	/// <summary>
-	/// NewTableId is passed by reference, so a value the handler assigns is returned to the
+	/// TableCols is passed by reference, so a value the handler assigns is returned to the
 	/// control.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_TableCreatedEventHandler(short TableId, ref short NewTableId);
+	public delegate void _DTX4OLEEvents_TableCreatedEventHandler(short TableID, ref short TableCols);
 
 	[ComVisible(false)]
 	public delegate void _DTX4OLEEvents_TableDeletedEventHandler(short TableId);
@@ -272,14 +272,14 @@ namespace Interop.TxText14
 	public delegate void _DTX4OLEEvents_TableFormatChangedEventHandler();
 
 	/// <summary>
-	/// TextFrameId names the frame that became active; the deactivation handler receives the same
-	/// kind of id.
+	/// FrameIndex names the frame that became active; the deactivation handler receives the same
+	/// kind of index.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_TextFrameActivatedEventHandler(short TextFrameId);
+	public delegate void _DTX4OLEEvents_TextFrameActivatedEventHandler(short FrameIndex);
 
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_TextFrameDeactivatedEventHandler(short TextFrameId);
+	public delegate void _DTX4OLEEvents_TextFrameDeactivatedEventHandler(short FrameIndex);
 
 	[ComVisible(false)]
 	public delegate void _DTX4OLEEvents_VExpandEventHandler();
@@ -288,31 +288,30 @@ namespace Interop.TxText14
 	public delegate void _DTX4OLEEvents_VScrollEventHandler();
 
 	/// <summary>
-	/// FieldContents is a by-reference BStr, so assigning the string hands the new text back
-	/// through COM.
+	/// URL is a by-reference BStr, so assigning the string hands the new text back through COM.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_ViewClickedEventHandler(short FieldType, [MarshalAs(UnmanagedType.BStr)] ref string FieldContents);
+	public delegate void _DTX4OLEEvents_ViewClickedEventHandler(short Button, [MarshalAs(UnmanagedType.BStr)] ref string URL);
 
 	/// <summary>
-	/// SelectedText is by reference; a changed value travels back to the control.
+	/// URL is by reference; a changed value travels back to the control.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_ViewWordDblClickedEventHandler([MarshalAs(UnmanagedType.BStr)] ref string SelectedText);
+	public delegate void _DTX4OLEEvents_ViewWordDblClickedEventHandler([MarshalAs(UnmanagedType.BStr)] ref string URL);
 
 	/// <summary>
-	/// Setting CancelDisplay to true reports back through the by-reference flag; Scode is the COM
-	/// status code for the failure.
+	/// Setting OutError to true reports back through the by-reference flag; XMLError is by
+	/// reference too.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_XMLInvalidEventHandler(int FilePos, int Scode, [MarshalAs(UnmanagedType.BStr)] ref string Description, ref bool CancelDisplay);
+	public delegate void _DTX4OLEEvents_XMLInvalidEventHandler(int Line, int Col, [MarshalAs(UnmanagedType.BStr)] ref string XMLError, ref bool OutError);
 
 	/// <summary>
-	/// URL is passed by value and Description by reference, so only Description and CancelDisplay
-	/// carry changes back.
+	/// ErrorId is passed by value and Error by reference, so only Error and OutError carry changes
+	/// back.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _DTX4OLEEvents_XMLNotWellFormedEventHandler(int FilePos, int LineNumber, int LinePos, int Scode, [MarshalAs(UnmanagedType.BStr)] ref string Description, [MarshalAs(UnmanagedType.BStr)] string URL, ref bool CancelDisplay);
+	public delegate void _DTX4OLEEvents_XMLNotWellFormedEventHandler(int Line, int Col, int Start, int Length, [MarshalAs(UnmanagedType.BStr)] ref string Error, [MarshalAs(UnmanagedType.BStr)] string ErrorId, ref bool OutError);
 
 	[ComVisible(false)]
 	public delegate void _DTX4OLEEvents_ZoomedEventHandler();
