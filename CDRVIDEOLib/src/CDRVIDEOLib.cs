@@ -530,14 +530,14 @@ namespace CDRVIDEOLib
         /// </summary>
         public int m_dwCookie;
         
-        public void OnImageStatus(int a)
+        public void OnImageStatus(int mode)
         {
             // The sink may be advised before any handler is attached; with no delegate set the
             // event is dropped instead of throwing a NullReferenceException back into the COM
             // caller.
             if ((this.m_OnImageStatusDelegate != null))
             {
-                this.m_OnImageStatusDelegate(a);
+                this.m_OnImageStatusDelegate(mode);
                 return;
             }
         }
